@@ -296,7 +296,8 @@ namespace Knoffel_Update
             // picture while dice sat in the bank; slot 0 is always PBX_Null so dice use indexes 1
             // to 5.
             this.PBXA_DicesBecher = new[] { PBX_Null, PBX_Dice1, PBX_Dice2, PBX_Dice3, PBX_Dice4, PBX_Dice5 };
-            BTN_würfeln.Enabled = true;
+            // Rolling stays off once GameLoop has opened the results window.
+            BTN_würfeln.Enabled = Gewonnen == null;
             updatePlayerInfo();
             Console.WriteLine(PlayerIndex + "        " + ComputerIndex + "            " + Computer);
             // The computer only takes its turn when the caller passes true and the new current
@@ -723,9 +724,8 @@ namespace Knoffel_Update
         /// </summary>
         public void writeKBMoreKniffel(int PI, int KBIndex)
         {
-            // The flag is checked for PlayerIndex while the write goes to PI, and the target field
-            // is not checked for existing text.
-            if (checkKBField("Kniffel") && moreKniffel && BOLA_p_alrKniffelThrown[PlayerIndex])
+            // Only the current player's own open field takes the extra Kniffel.
+            if (PI == PlayerIndex && KB[PI][KBIndex].Text == "" && checkKBField("Kniffel") && moreKniffel && BOLA_p_alrKniffelThrown[PlayerIndex])
             {
                 changeKBLabel(KB[PI][KBIndex], KBPan[PI][KBIndex], "50");
                 writeToKBEndSettings(true);

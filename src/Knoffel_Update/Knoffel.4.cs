@@ -432,8 +432,8 @@ namespace Knoffel_Update
             this.Text = "Yähtzee";
         }
         /// <summary>
-        /// Sets the Kniffel-themed sheet images and the German or English labels. It replaces any
-        /// images set by actYahtzee.
+        /// Sets the Kniffel-themed sheet images and the German or English labels. Kniffel_Load
+        /// calls actYahtzee after it, so the Yähtzee look keeps its own images.
         /// </summary>
         public void updateLanguage()
         {

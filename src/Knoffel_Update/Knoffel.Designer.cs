@@ -649,6 +649,7 @@ namespace Knoffel_Update
             this.PAN_p3_111.Name = "PAN_p3_111";
             this.PAN_p3_111.Size = new System.Drawing.Size(92, 28);
             this.PAN_p3_111.TabIndex = 18;
+            this.PAN_p3_111.Visible = false;
             this.PAN_p3_111.MouseLeave += new System.EventHandler(this.PAN_p4_Endsumme_MouseLeave);
             this.PAN_p3_111.Click += new System.EventHandler(this.PAN_p3_111_Click);
             this.PAN_p3_111.MouseEnter += new System.EventHandler(this.PAN_p4_Endsumme_MouseEnter);

@@ -231,9 +231,6 @@ namespace Knoffel_Update
         private void Kniffel_Load(object sender, EventArgs e)
         {
             Yahtzee = Knoffel_Update.Menu.Yahtzee;
-            // actYahtzee runs before the dice arrays and scorecard rows below are built.
-            if (Yahtzee)
-                actYahtzee();
 
             Computer = Knoffel_Update.Menu.Computer;
             moreKniffel = Knoffel_Update.Menu.moreKniffel;
@@ -335,8 +332,11 @@ namespace Knoffel_Update
                     LBL_p4_gesamt_Down, LBL_p4_gesamt_Top_Down, LBL_p4_Endsumme
                 };
 
-            // Runs only after all scorecard arrays are filled.
+            // Runs only after all scorecard arrays are filled; actYahtzee then replaces the sheet
+            // images that updateLanguage set.
             updateLanguage();
+            if (Yahtzee)
+                actYahtzee();
 
             // Only the first PlayerAmount columns are shown; a value outside 1 to 4 shows no
             // column at all.

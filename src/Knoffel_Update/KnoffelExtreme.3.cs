@@ -557,7 +557,8 @@ namespace Knoffel_Update
             // because those loops use the old array to reach the displayed dice. Slot 0 is
             // PBX_Null so the real dice sit at 1 to 6.
             this.PBXA_DicesBecher = new PictureBox[7] { this.PBX_Null, this.PBX_Dice1, this.PBX_Dice2, this.PBX_Dice3, this.PBX_Dice4, this.PBX_Dice5, this.PBX_Dice6 };
-            this.BTN_würfeln.Enabled = true;
+            // Rolling stays off once GameLoop has opened the results window.
+            this.BTN_würfeln.Enabled = this.Gewonnen == null;
             this.updatePlayerInfo();
             Console.WriteLine(PlayerIndex + "        " + ComputerIndex + "            " + Computer);
             // The computer moves only when it is enabled, the caller allows it, and the turn has

@@ -7,23 +7,6 @@ namespace Knoffel_Update
     public partial class KnoffelExtreme : Form
     {
         /// <summary>
-        /// Current player's number, 1 to 4. It is used directly as the first index into KB and
-        /// KBPan, so slot 0 is never touched by the code here.
-        /// </summary>
-        public int PlayerIndex;
-        /// <summary>
-        /// Panels behind each scorecard cell. They are indexed like KB by [player][row], so a label
-        /// and its panel are always addressed as a pair.
-        /// </summary>
-        public Panel[][] KBPan;
-        /// <summary>
-        /// Scorecard labels by [player][row]. Rows 1-6 hold the upper section and rows 10-25 the
-        /// combinations; rows 0 and 7-9 are never written here. An empty Text means the row is
-        /// still open to claim.
-        /// </summary>
-        public Label[][] KB;
-
-        /// <summary>
         /// Enters the computer player's chosen row for the current player. Key names the row, and
         /// Points only decides between scoring it (nonzero) and striking it (zero). KB and KBPan
         /// must have an entry at PlayerIndex whose inner array reaches index 25. A Key that matches

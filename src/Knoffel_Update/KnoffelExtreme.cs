@@ -111,9 +111,6 @@ namespace Knoffel_Update
         {
             //variables
             Yahtzee = Knoffel_Update.Menu.Yahtzee;
-            // actYahtzee swaps in the score-sheet images for the chosen language and sets the
-            // window title.
-            if (Yahtzee) this.actYahtzee();
             Computer = Knoffel_Update.Menu.Computer;
             ComputerIndex = Knoffel_Update.Menu.ComputerIndex;
 
@@ -394,6 +391,9 @@ namespace Knoffel_Update
             // This must run after the arrays above are filled, and so must activatePlayer and
             // updatePlayerInfo, because they index KB and KBPan.
             updateLanguage();
+            // actYahtzee swaps in the score-sheet images for the chosen language and sets the
+            // window title.
+            if (Yahtzee) this.actYahtzee();
             // Only the counts 1 to 4 activate anyone, and any other value leaves every seat
             // untouched. Seats are switched on in order, so player numbers 1 to PlayerAmount are
             // always the active ones.
