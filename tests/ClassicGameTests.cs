@@ -133,10 +133,12 @@ namespace KnoffelTests
         public void ExtraKniffelWrites50IntoTheLowerFieldClicked()
         {
             Knoffel game = Start<Knoffel>(1, moreKniffel: true);
+            Turn(game, 1, "DreiPasch", 1, 1, 1, 2, 3);
             Turn(game, 1, "Kniffel", 6, 6, 6, 6, 6);
-            Turn(game, 1, "GroßeStraße", 2, 2, 2, 2, 2);
+            Turn(game, 1, "DreiPasch", 2, 2, 2, 2, 2);
+            Assert.Equal("8", game.KB[1][10].Text);
+            Click(Find<Panel>(game, "PAN_p1_GroßeStraße"));
             Assert.Equal("50", game.KB[1][14].Text);
-            Assert.Equal("", game.KB[1][10].Text);
         }
 
         [Fact]
