@@ -132,11 +132,15 @@ namespace KnoffelTests
         [Fact]
         public void ExtraKniffelWrites50IntoTheLowerFieldClicked()
         {
-            Knoffel game = Start<Knoffel>(1, moreKniffel: true);
+            Knoffel game = Start<Knoffel>(2, moreKniffel: true);
             Turn(game, 1, "DreiPasch", 1, 1, 1, 2, 3);
+            Turn(game, 2, "Chance", 1, 1, 1, 2, 3);
             Turn(game, 1, "Kniffel", 6, 6, 6, 6, 6);
+            Turn(game, 2, "111", 1, 1, 1, 2, 3);
             Turn(game, 1, "DreiPasch", 2, 2, 2, 2, 2);
             Assert.Equal("8", game.KB[1][10].Text);
+            Click(Find<Panel>(game, "PAN_p2_GroßeStraße"));
+            Assert.Equal("", game.KB[2][14].Text);
             Click(Find<Panel>(game, "PAN_p1_GroßeStraße"));
             Assert.Equal("50", game.KB[1][14].Text);
         }
@@ -151,6 +155,9 @@ namespace KnoffelTests
             Assert.Equal("Yähtzee", game.Text);
             Assert.Same(Menu.IMA_YahtzeeENCollection[2], Find<PictureBox>(game, "PBX_KniffelBlockTop").Image);
             Assert.Equal("Roll the Dices", Find<Button>(game, "BTN_würfeln").Text);
+            KnoffelExtreme extreme = new KnoffelExtreme();
+            extreme.Show();
+            Assert.Same(Menu.IMA_YahtzeeENCollection[4], Find<PictureBox>(extreme, "PBX_KniffelBlockTop").Image);
         }
 
         [Fact]

@@ -54,7 +54,9 @@ namespace Knoffel_Update
                         BOLA_alreadyThrown[12] = false;
                         writeForComputerToKB("Kniffel", 0);
                     }
-                    else
+                    // A missed Kniffel costs an attempt like any other open box; only a closed box
+                    // repeats the pass.
+                    else if (!BOLA_alreadyThrown[12])
                     {
                         A--;
                     }
