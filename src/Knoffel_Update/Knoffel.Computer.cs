@@ -318,8 +318,7 @@ namespace Knoffel_Update
                             if (KB[PlayerIndex][i].Text == "")
                             {
                                 changeKBLabel(KB[PlayerIndex][i], KBPan[PlayerIndex][i], "50");
-                                int B = i - 3;
-                                BOLA_alreadyThrown[B] = false;
+                                BOLA_alreadyThrown[i - 3] = false;
                                 break;
                             }
                         }

@@ -414,37 +414,35 @@ namespace Knoffel_Update
                 if (KBPan[PlayerIndex][i].Bounds.Contains(PointToClient(Cursor.Position)) &&
                     KB[PlayerIndex][i].Text == "" && BOLA_p_MögFelderAnzeigen[PlayerIndex])
                 {
-                    Panel pan2;
                     // With several Kniffels allowed and one already scored, a roll that fits
                     // Kniffel again changes the rules: an upper field is green only if it matches
                     // the roll, while every lower field from 10 to 16 turns green whatever it
                     // needs. Name and total rows get no colour on this path.
                     if (moreKniffel && BOLA_p_alrKniffelThrown[PlayerIndex] && checkKBField("Kniffel"))
                     {
-                        pan2 = pan;
                         // Indexes 1 to 6 are the ones to sixes; see the row order above.
                         if (i > 0 && i < 7)
                         {
                             // The upper fields are found by the digits in the panel name, so the
                             // names must keep "111" to "666".
-                            if (pan2.Name.Contains("111") && checkKBField("111"))
-                                pan2.BackColor = col;
-                            else if (pan2.Name.Contains("222") && checkKBField("222"))
-                                pan2.BackColor = col;
-                            else if (pan2.Name.Contains("333") && checkKBField("333"))
-                                pan2.BackColor = col;
-                            else if (pan2.Name.Contains("444") && checkKBField("444"))
-                                pan2.BackColor = col;
-                            else if (pan2.Name.Contains("555") && checkKBField("555"))
-                                pan2.BackColor = col;
-                            else if (pan2.Name.Contains("666") && checkKBField("666"))
-                                pan2.BackColor = col;
+                            if (pan.Name.Contains("111") && checkKBField("111"))
+                                pan.BackColor = col;
+                            else if (pan.Name.Contains("222") && checkKBField("222"))
+                                pan.BackColor = col;
+                            else if (pan.Name.Contains("333") && checkKBField("333"))
+                                pan.BackColor = col;
+                            else if (pan.Name.Contains("444") && checkKBField("444"))
+                                pan.BackColor = col;
+                            else if (pan.Name.Contains("555") && checkKBField("555"))
+                                pan.BackColor = col;
+                            else if (pan.Name.Contains("666") && checkKBField("666"))
+                                pan.BackColor = col;
                             else
-                                pan2.BackColor = col2;
+                                pan.BackColor = col2;
                         }
                         // Indexes 10 to 16 are the lower fields, from DreiPasch to Chance.
                         if (i > 9 && i < 17)
-                            pan2.BackColor = col;
+                            pan.BackColor = col;
                     }
                     else if (pan.Name.Contains("111") && checkKBField("111"))
                         pan.BackColor = col;
