@@ -44,9 +44,9 @@ namespace KnoffelTests
         }
 
         /// <summary>Sets the statics as the start window's game buttons do, then opens the game.</summary>
-        public static T Start<T>(int players, string language = "DE", bool computer = false, bool moreKniffel = false) where T : Form, new()
+        public static T Start<T>(int players, bool computer = false, bool moreKniffel = false) where T : Form, new()
         {
-            Menu.Language = language;
+            Menu.Language = "DE";
             Menu.Yahtzee = false;
             Menu.moreKniffel = moreKniffel;
             Menu.Computer = computer;
